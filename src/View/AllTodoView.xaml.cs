@@ -1,5 +1,9 @@
+using miniTodo.Config;
 using miniTodo.ViewModel;
+using System.ComponentModel;
+using System.IO;
 using System.Linq;
+using System.Text.Json;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Input;
@@ -12,6 +16,7 @@ namespace miniTodo.View
     /// </summary>
     public partial class AllTodoView : Window
     {
+        private const string WindowConfigPath = "WindowConfig.json";
 
         /// <summary>
         /// No view model is set here.
@@ -19,6 +24,21 @@ namespace miniTodo.View
         public AllTodoView()
         {
             InitializeComponent();
+            if (File.Exists(WindowConfigPath))
+            {
+                var config = JsonSerializer.Deserialize<WindowConfig>(File.ReadAllText(WindowConfigPath));
+                Top = config.Top;
+                Left = config.Left;
+                Height = config.Height;
+                Width = config.Width;
+                Topmost = config.IsTopMost;
+            }
+        }
+
+        private void Window_Closing(object sender, CancelEventArgs e)
+        {
+            var config = new WindowConfig { Top = Top, Left = Left, Height = Height, Width = Width, IsTopMost = Topmost };
+            File.WriteAllText(WindowConfigPath, JsonSerializer.Serialize(config));
         }
 
         private void AddButton_Click(object sender, RoutedEventArgs e)
